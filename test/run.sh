@@ -15,4 +15,17 @@ for p in WebForm1.aspx WebForm2.aspx; do
 done
 kill -- -$pid; wait $pid 2>/dev/null
 
+# InitMenu("~/CP/") from a page of the folder adds an entry for each .aspx file of that folder.
+t=$(mktemp -d); cp -r src nginx.conf start.sh "$t"
+sed -i 's|</siteMapNode>|<siteMapNode url="~/CP/Site_Map.aspx" title="Map" /></siteMapNode>|' "$t/src/Web.sitemap"
+cat > "$t/src/CP/Site_Map.aspx" <<'ASPX'
+<%@ Page Language="C#" MasterPageFile="~/CP/CPMaster.Master" %>
+<script runat="server">void Page_Load(object s, EventArgs e) { ((Tab.Module.CpMenu)Master.FindControl("Menu1")).InitMenu("~/CP/"); }</script>
+ASPX
+serve "$t" Site_Map.aspx
+page=$(curl -s 127.0.0.1:8080/CP/Site_Map.aspx)
+check "InitMenu" '<li><a href="Site_Map.aspx" class="current"><span>Site Map</span></a></li>' "$page"
+check "InitMenu" '<li><a href="WebForm1.aspx"><span>WebForm1</span></a></li>' "$page"
+check "InitMenu" '<li><a href="WebForm2.aspx"><span>WebForm2</span></a></li>' "$page"
+kill -- -$pid; wait $pid 2>/dev/null; rm -rf "$t"
 echo "$pass passed, $fail failed"; [ $fail = 0 ]

@@ -25,6 +25,7 @@ namespace Tab.Module
 		
 		   public void InitMenu(string strPath)
         {
+            this.BindMenu(strPath);
         }
 
         /// <summary>
