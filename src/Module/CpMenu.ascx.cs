@@ -21,9 +21,8 @@ namespace Tab.Module
                 this.BindMenu();
             }
         }
-		
-		
-		   public void InitMenu(string strPath)
+
+        public void InitMenu(string strPath)
         {
             this.BindMenu(strPath);
         }
@@ -37,7 +36,7 @@ namespace Tab.Module
             foreach (string filePath in Directory.GetFiles(directory, "*.aspx", SearchOption.TopDirectoryOnly))
             {
                 FileInfo file = new FileInfo(filePath);
-               HtmlAnchor hrefMenu = new HtmlAnchor();
+                HtmlAnchor hrefMenu = new HtmlAnchor();
                 hrefMenu.HRef = strPath + file.Name;
                 // "Site_Map.aspx" is shown as "Site Map".
                 hrefMenu.InnerHtml = "<span>" + file.Name.Replace(".aspx", string.Empty).Replace("_", " ") + "</span>";
