@@ -42,9 +42,9 @@ namespace Tab.Module
                 hrefMenu.InnerHtml = "<span>" + file.Name.Replace(".aspx", string.Empty).Replace("_", " ") + "</span>";
                 if (Request.RawUrl.EndsWith(file.Name, StringComparison.OrdinalIgnoreCase)) hrefMenu.Attributes["class"] = "current";
 
-                System.Web.UI.HtmlControls.HtmlGenericControl Li = new System.Web.UI.HtmlControls.HtmlGenericControl("li");
-                Li.Controls.Add(hrefMenu);
-                ulMenu.Controls.Add(Li);
+                HtmlGenericControl li = new HtmlGenericControl("li");
+                li.Controls.Add(hrefMenu);
+                ulMenu.Controls.Add(li);
             }
         }
 
@@ -52,8 +52,8 @@ namespace Tab.Module
         {
             // Lists the current page's siblings, so the current page needs a site map node with a
             // parent node.
-            var nodes = System.Web.SiteMap.CurrentNode.ParentNode.ChildNodes;
-            foreach (System.Web.SiteMapNode node in nodes)
+            var nodes = SiteMap.CurrentNode.ParentNode.ChildNodes;
+            foreach (SiteMapNode node in nodes)
             {
                 AddItem(node.Title, node.Url);
             }
@@ -68,9 +68,9 @@ namespace Tab.Module
             // "WebForm1.aspx".
             if (Request.RawUrl.EndsWith(url, StringComparison.OrdinalIgnoreCase)) hrefMenu.Attributes["class"] = "current";
 
-            System.Web.UI.HtmlControls.HtmlGenericControl Li = new System.Web.UI.HtmlControls.HtmlGenericControl("li");
-            Li.Controls.Add(hrefMenu);
-            ulMenu.Controls.Add(Li);
+            HtmlGenericControl li = new HtmlGenericControl("li");
+            li.Controls.Add(hrefMenu);
+            ulMenu.Controls.Add(li);
         }
     }
 }
